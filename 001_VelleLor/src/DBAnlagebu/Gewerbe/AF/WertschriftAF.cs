@@ -1,0 +1,177 @@
+using System.Collections.Generic;
+using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+using InterSystems.Data.CacheTypes;
+
+namespace DBAnlagebu.Gewerbe.AF
+{
+    /// <summary>
+    /// Client proxy for the securities server class, exposing three list queries.
+    /// </summary>
+    public class WertschriftAF : InterSystems.Data.CacheTypes.CacheObject
+    {
+        public const string ServerClassName = "DBAnlagebu.Gewerbe.AF.WertschriftAF";
+        public const long ClassCheckSum = 49742;
+
+        private static System.Collections.Generic.Dictionary<string,int> CheckSumMethodDict;
+        private static System.Collections.Generic.Dictionary<string,int> CheckSumQueryDict;
+
+        private static List<PropertyInfo> PropertyInfoColn;
+        private static List<PropertyInfo> AllPropertiesInfoColn;
+
+        /// <summary>
+        /// Runs once before first use; the query dictionary is sized for the three queries added
+        /// below.
+        /// </summary>
+        static WertschriftAF()
+        {
+            CheckSumMethodDict = new System.Collections.Generic.Dictionary<string,int>(2);
+            CheckSumQueryDict = new System.Collections.Generic.Dictionary<string,int>(3);
+            PropertyInfoColn = new System.Collections.Generic.List<PropertyInfo>(0);
+            // Maps the server class name to this type so returned objects materialise as
+            // WertschriftAF.
+            InterSystems.Data.CacheClient.CacheConnection.AddClientTypeDescr(ServerClassName, typeof(WertschriftAF));
+            CheckSumMethodDict.Add("%ClassName",4853);
+            CheckSumMethodDict.Add("%IsA",40977);
+            // Checksums are specific to this class's server queries even where the names match
+            // other classes.
+            CheckSumQueryDict.Add("ListeDruck",19251);
+            CheckSumQueryDict.Add("ListeGesamt",40801);
+            CheckSumQueryDict.Add("ListeNachPos",31358);
+        }
+
+	    public WertschriftAF() : base()
+	    {
+	    }
+
+	    public WertschriftAF(InterSystems.Data.CacheClient.CacheConnection conn, params object[] args)
+	    {
+	        Init(conn, ServerClassName, args);
+	    }
+
+	    public WertschriftAF(InterSystems.Data.CacheClient.CacheConnection conn)
+	    {
+	        Init(conn, ServerClassName);
+	    }
+
+	    public static string SysClassName(InterSystems.Data.CacheClient.CacheConnection conn, bool? fullname)
+	    {
+	        // Locked since the signature object is shared through the connection.
+	        lock(conn)
+	        {
+	            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
+
+	            CacheMethodSignature callSignature = conn.GetMtdSignature();
+
+	            try
+	            {
+	                // Set return type
+	                callSignature.SetReturnType(conn, 4); 
+	                
+	                // Now set parameter details
+	                callSignature.Add(fullname, false);
+
+	                CacheObject.RunClassMethodS(conn, ServerClassName, "%ClassName", callSignature);
+
+	                return ((CacheStringReturnValue)callSignature.ReturnValue).Value;
+	            }
+	            finally
+	            {
+	                // Resets the shared signature on success or failure.
+	                callSignature.Clear();
+	                conn.PostProcessing();
+	            }
+	        }
+	    }
+
+	    public static long? SysIsA(InterSystems.Data.CacheClient.CacheConnection conn, string isclass)
+	    {
+	        lock(conn)
+	        {
+	            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
+
+	            CacheMethodSignature callSignature = conn.GetMtdSignature();
+
+	            try
+	            {
+	                // Set return type
+	                callSignature.SetReturnType(conn, 1); 
+	                
+	                // Now set parameter details
+	                callSignature.Add(isclass, false);
+
+	                CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", callSignature);
+
+	                return ((CacheIntReturnValue)callSignature.ReturnValue).Value;
+	            }
+	            finally
+	            {
+	                callSignature.Clear();
+	                conn.PostProcessing();
+	            }
+	        }
+	    }
+
+        public static InterSystems.Data.CacheClient.CacheCommand ListeDruck(InterSystems.Data.CacheClient.CacheConnection conn)
+        {
+            // One placeholder for this query, unlike the six-parameter print query on the stock
+            // class.
+            InterSystems.Data.CacheClient.CacheCommand command = new InterSystems.Data.CacheClient.CacheCommand("{ call DBAnlagebu_Gewerbe_AF.WertschriftAF_ListeDruck(?)}", (InterSystems.Data.CacheClient.CacheADOConnection)conn);
+            return command;
+        }
+
+        public static InterSystems.Data.CacheClient.CacheCommand ListeGesamt(InterSystems.Data.CacheClient.CacheConnection conn)
+        {
+            // One placeholder for this query.
+            InterSystems.Data.CacheClient.CacheCommand command = new InterSystems.Data.CacheClient.CacheCommand("{ call DBAnlagebu_Gewerbe_AF.WertschriftAF_ListeGesamt(?)}", (InterSystems.Data.CacheClient.CacheADOConnection)conn);
+            return command;
+        }
+
+        public static InterSystems.Data.CacheClient.CacheCommand ListeNachPos(InterSystems.Data.CacheClient.CacheConnection conn)
+        {
+            // Two placeholders for this query.
+            InterSystems.Data.CacheClient.CacheCommand command = new InterSystems.Data.CacheClient.CacheCommand("{ call DBAnlagebu_Gewerbe_AF.WertschriftAF_ListeNachPos(?, ?)}", (InterSystems.Data.CacheClient.CacheADOConnection)conn);
+            return command;
+        }
+
+        public static new void AddToRuntimeMetaInfoClassList(List<string> list)
+        {
+            list.Add(ServerClassName);
+        }
+
+        public override void AddToRuntimeMetaInfoClassListWrapper(List<string> list)
+        {
+            AddToRuntimeMetaInfoClassList(list);
+        }
+
+        public static void ValidateRuntimeMetaInfo(InterSystems.Data.CacheClient.CacheConnection conn)
+        {
+            GenRuntimeClassDef genClassMeta = conn.GetGenRuntimeClassDef(ServerClassName);
+            // The validation result is ignored here.
+            if (genClassMeta.Validate(ClassCheckSum, PropertyInfoColn, CheckSumMethodDict, CheckSumQueryDict, GetAllPropertiesInfoColn())) { }
+        }
+
+        public override void ValidateRuntimeMetaInfoWrapper(InterSystems.Data.CacheClient.CacheConnection conn)
+        {
+            ValidateRuntimeMetaInfo(conn);
+        }
+
+	    protected new static List<PropertyInfo> GetAllPropertiesInfoColn()
+	    {
+	        // Cached after the first call; empty, as no properties are declared.
+	        if (null != AllPropertiesInfoColn) return AllPropertiesInfoColn;
+
+	        AllPropertiesInfoColn = new List<PropertyInfo>(PropertyInfoColn);
+	        return AllPropertiesInfoColn;
+	    }
+
+        public override string ClassServerName()
+        {
+            return ServerClassName;
+        }
+
+	    public override bool IsClassGeneratedImpl()
+	    {
+	        return true;
+	    }
+    }
+}

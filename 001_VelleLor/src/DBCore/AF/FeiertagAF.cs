@@ -1,0 +1,160 @@
+using System;
+using System.Reflection;
+
+namespace DBCore.AF
+{
+  /// <summary>
+  /// Client proxy for the server class named in ServerClassName; it carries no properties and
+  /// exposes only class methods and stored queries.
+  /// </summary>
+  public class FeiertagAF : global::InterSystems.Data.CacheTypes.CacheObject
+  {
+    public const string ServerClassName = "DBCore.AF.FeiertagAF";
+    public const long ClassCheckSum = (long)49742;
+    /// <summary>
+    /// Static constructor registers the type with the connection and fills the checksum tables that
+    /// ValidateRuntimeMetaInfo compares against the server definition.
+    /// </summary>
+    static FeiertagAF()
+    {
+      CheckSumMethodDict = new System.Collections.Generic.Dictionary<string, int>(2);
+      CheckSumQueryDict = new System.Collections.Generic.Dictionary<string, int>(2);
+      PropertyInfoColn = new System.Collections.Generic.List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>(0);
+      // Registration maps the server class name to this type, so it must run before any connection
+      // resolves objects of this class.
+      global::InterSystems.Data.CacheClient.CacheConnection.AddClientTypeDescr(ServerClassName, typeof(FeiertagAF));
+      CheckSumMethodDict.Add("%ClassName", (int)4853);
+      CheckSumMethodDict.Add("%IsA", (int)40977);
+      // Query names and checksums must match the server's definition; renaming a query here
+      // without the server makes validation disagree.
+      CheckSumQueryDict.Add("ListeByJahr", (int)3069);
+      CheckSumQueryDict.Add("ListeIndSel5ByFeiertag", (int)17898);
+    }
+
+    public FeiertagAF()
+       : base()
+    {
+    }
+
+    public FeiertagAF(global::InterSystems.Data.CacheClient.CacheConnection conn, params object[] args)
+    {
+      Init(conn, ServerClassName, args);
+    }
+
+    public FeiertagAF(global::InterSystems.Data.CacheClient.CacheConnection conn)
+    {
+      Init(conn, ServerClassName);
+    }
+
+    public static string SysClassName(global::InterSystems.Data.CacheClient.CacheConnection conn, System.Nullable<bool> fullname)
+    {
+      // The connection's shared method signature is reused per call, so calls on one connection
+      // are serialized by locking it.
+      lock (conn) {
+        conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
+        global::InterSystems.Data.CacheTypes.CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
+        try {
+          // Return type code 4 pairs with the string cast below; changing one without the other
+          // breaks the cast.
+          cacheMethodSignature.SetReturnType(conn, 4);
+          cacheMethodSignature.Add(fullname, false);
+          global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%ClassName", cacheMethodSignature);
+          return (( global::InterSystems.Data.CacheTypes.CacheStringReturnValue) cacheMethodSignature.ReturnValue).Value;
+        }
+        finally {
+          // Clearing in finally leaves the shared signature empty for the next call even when the
+          // server call throws.
+          cacheMethodSignature.Clear();
+          conn.PostProcessing();
+        }
+      }
+    }
+
+    public static System.Nullable<long> SysIsA(global::InterSystems.Data.CacheClient.CacheConnection conn, string isclass)
+    {
+      lock (conn) {
+        conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
+        global::InterSystems.Data.CacheTypes.CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
+        try {
+          // Return type code 1 pairs with the integer cast below.
+          cacheMethodSignature.SetReturnType(conn, 1);
+          cacheMethodSignature.Add(isclass, false);
+          global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", cacheMethodSignature);
+          return (( global::InterSystems.Data.CacheTypes.CacheIntReturnValue) cacheMethodSignature.ReturnValue).Value;
+        }
+        finally {
+          cacheMethodSignature.Clear();
+          conn.PostProcessing();
+        }
+      }
+    }
+
+    public static global::InterSystems.Data.CacheClient.CacheCommand ListeByJahr(global::InterSystems.Data.CacheClient.CacheConnection conn)
+    {
+      // The command has three placeholders, so the caller must add exactly three parameters before
+      // executing it.
+      global::InterSystems.Data.CacheClient.CacheCommand cachecommand = new global::InterSystems.Data.CacheClient.CacheCommand("{ call DBCore_AF.FeiertagAF_ListeByJahr(?, ?, ?)}", (global::InterSystems.Data.CacheClient.CacheADOConnection )conn);
+      return cachecommand;
+    }
+
+    public static global::InterSystems.Data.CacheClient.CacheCommand ListeIndSel5ByFeiertag(global::InterSystems.Data.CacheClient.CacheConnection conn)
+    {
+      // The caller must add two parameters before executing this command.
+      global::InterSystems.Data.CacheClient.CacheCommand cachecommand = new global::InterSystems.Data.CacheClient.CacheCommand("{ call DBCore_AF.FeiertagAF_ListeIndSel5ByFeiertag(?, ?)}", (global::InterSystems.Data.CacheClient.CacheADOConnection )conn);
+      return cachecommand;
+    }
+
+    public static void AddToRuntimeMetaInfoClassList(System.Collections.Generic.List<string> list)
+    {
+      list.Add(ServerClassName);
+    }
+
+    public override void AddToRuntimeMetaInfoClassListWrapper(System.Collections.Generic.List<string> list)
+    {
+      AddToRuntimeMetaInfoClassList(list);
+    }
+
+    public static void ValidateRuntimeMetaInfo(global::InterSystems.Data.CacheClient.CacheConnection conn)
+    {
+      global::InterSystems.Data.CacheClient.ObjBind.MetaInfo.GenRuntimeClassDef genRuntimeClassDef = conn.GetGenRuntimeClassDef(ServerClassName);
+      // The result of Validate is not acted on here; any mismatch handling happens inside
+      // Validate.
+      if (genRuntimeClassDef.Validate(ClassCheckSum, PropertyInfoColn, CheckSumMethodDict, CheckSumQueryDict, GetAllPropertiesInfoColn())) {
+      }
+    }
+
+    public override void ValidateRuntimeMetaInfoWrapper(global::InterSystems.Data.CacheClient.CacheConnection conn)
+    {
+      ValidateRuntimeMetaInfo(conn);
+    }
+
+    /// <summary>
+    /// Builds the combined property list once and caches it; with no properties declared the list
+    /// is empty.
+    /// </summary>
+    protected static System.Collections.Generic.List<global::InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo> GetAllPropertiesInfoColn()
+    {
+      if (AllPropertiesInfoColn != null) {
+        return AllPropertiesInfoColn;
+      }
+      AllPropertiesInfoColn = new System.Collections.Generic.List<global::InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>(PropertyInfoColn);
+      return AllPropertiesInfoColn;
+    }
+
+    public override string ClassServerName()
+    {
+      return ServerClassName;
+    }
+
+    public override bool IsClassGeneratedImpl()
+    {
+      return true;
+    }
+
+    private static System.Collections.Generic.Dictionary<string, int> CheckSumMethodDict;
+    private static System.Collections.Generic.Dictionary<string, int> CheckSumQueryDict;
+    private static System.Collections.Generic.List<global::InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo> PropertyInfoColn;
+    private static System.Collections.Generic.List<global::InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo> AllPropertiesInfoColn;
+
+  }
+}

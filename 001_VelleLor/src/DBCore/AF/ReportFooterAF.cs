@@ -1,0 +1,161 @@
+using System.Collections.Generic;
+using System.Threading;
+using InterSystems.Data.CacheTypes;
+using InterSystems.Data.CacheClient;
+using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+using InterSystems.Data.CacheClient.ObjBind;
+namespace DBCore.AF {
+/// <summary>
+/// Proxy for the server class named in ServerClassName. It exposes the two system class methods and
+/// builds a command for the stored query ListeGesamt.
+/// </summary>
+public class ReportFooterAF:InterSystems.Data.CacheTypes.CacheObject{ 
+public const string ServerClassName="DBCore.AF.ReportFooterAF";
+/// <summary>
+/// Passed to Validate together with the dictionaries below, so it must be changed together with
+/// them.
+/// </summary>
+public const long ClassCheckSum=49742;
+
+#region Methods
+static Dictionary<string, int> CheckSumMethodDict=new Dictionary<string, int>(2);
+/// <summary>
+/// This constructor never calls Init, so the instance is not bound to any connection.
+/// </summary>
+public ReportFooterAF(){}
+public ReportFooterAF(CacheConnection conn, params object[] args){Init(conn, ServerClassName, args);}
+public ReportFooterAF(CacheConnection conn){Init(conn, ServerClassName);}
+/// <summary>
+/// Static field initializers run before this body, so CheckSumQueryDict already exists here.
+/// </summary>
+static ReportFooterAF() {
+ CacheConnection.AddClientTypeDescr(ServerClassName, typeof(DBCore.AF.ReportFooterAF));
+ CheckSumMethodDict.Add("%ClassName", 4853);
+ CheckSumMethodDict.Add("%IsA", 40977);
+ // The key must equal the method name below, and the number must match the server's checksum.
+ CheckSumQueryDict.Add("ListeGesamt", 55067);
+}
+
+public static string SysClassName(CacheConnection conn, bool? fullname)
+{
+
+ try
+ {
+  // The lock serializes calls on one connection, because GeneratedAssembly and the signature are
+  // state of the connection.
+  Monitor.Enter(conn);
+  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
+  CacheMethodSignature m = conn.GetMtdSignature();
+  try
+  {
+   // The cast in the return line depends on this return type, so change both together.
+   m.SetReturnType(conn, 4);
+   m.Add(fullname, false);
+   CacheObject.RunClassMethodS(conn, ServerClassName, "%ClassName", m);
+   return ((CacheStringReturnValue)m.ReturnValue).Value;
+  }
+  finally
+  {
+   // Runs even when the server call throws, and before the lock is released.
+   m.Clear();
+   conn.PostProcessing();
+  }
+ }
+ finally
+ {
+  Monitor.Exit(conn);
+ }
+}
+
+public static long? SysIsA(CacheConnection conn, string isclass)
+{
+
+ try
+ {
+  Monitor.Enter(conn);
+  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
+  CacheMethodSignature m = conn.GetMtdSignature();
+  try
+  {
+   m.SetReturnType(conn, 1);
+   m.Add(isclass, false);
+   CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", m);
+   return ((CacheIntReturnValue)m.ReturnValue).Value;
+  }
+  finally
+  {
+   m.Clear();
+   conn.PostProcessing();
+  }
+ }
+ finally
+ {
+  Monitor.Exit(conn);
+ }
+}
+#endregion
+
+
+
+
+
+#region Queries
+
+internal static Dictionary<string, int> CheckSumQueryDict=new Dictionary<string, int>(1);
+
+
+public static CacheCommand ListeGesamt(CacheConnection conn)
+{
+ // Two placeholders, so the caller must add two parameters. The caller runs the command and
+ // disposes it.
+ CacheCommand cmd = new CacheCommand("{ call DBCore_AF.ReportFooterAF_ListeGesamt(?, ?)}", conn);
+
+return cmd;
+}
+
+
+
+
+
+#endregion
+
+#region MetaInfo
+public static void AddToRuntimeMetaInfoClassList(List<string> list) {
+  list.Add(ServerClassName);
+ }
+
+public override void AddToRuntimeMetaInfoClassListWrapper(List<string> list) {
+  ReportFooterAF.AddToRuntimeMetaInfoClassList(list);
+}
+
+public static void ValidateRuntimeMetaInfo(CacheConnection conn) {
+ GenRuntimeClassDef runDef = conn.GetGenRuntimeClassDef(ServerClassName);
+ //validate methods and queries
+ if (runDef.Validate(ClassCheckSum, PropertyInfoColn, CheckSumMethodDict, CheckSumQueryDict, GetAllPropertiesInfoColn())) {
+  //do nothing
+ }
+}
+public override void ValidateRuntimeMetaInfoWrapper(CacheConnection conn) {
+  ReportFooterAF.ValidateRuntimeMetaInfo(conn);
+}
+static List<PropertyInfo> PropertyInfoColn=new List<PropertyInfo>(0);
+static List<PropertyInfo> AllPropertiesInfoColn = null;
+protected static List<PropertyInfo> GetAllPropertiesInfoColn() {
+  if (AllPropertiesInfoColn != null) {
+   return AllPropertiesInfoColn;
+  }
+  //collect parent properties if any and add them first
+  AllPropertiesInfoColn = new List<PropertyInfo>(PropertyInfoColn);
+
+  return AllPropertiesInfoColn;
+ }
+#endregion
+
+#region Portable Methods
+public override string ClassServerName() {
+ return ReportFooterAF.ServerClassName;
+}
+public override bool IsClassGeneratedImpl() { return true; }
+#endregion
+}
+}

@@ -1,0 +1,251 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using InterSystems.Data.CacheClient;
+using InterSystems.Data.CacheTypes;
+using InterSystems.Data.CacheClient.ObjBind;
+using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+
+namespace DBFakturierung.AF.SD
+{
+	/// <summary>
+	/// This class is used to access Cache Server methods and queries in the dbfakturierung.af.sd.plgrupkopfentryaf class
+	/// </summary>
+	/// <remarks>
+	/// DO NOT make instances of this class directly. Instead use its Connection.CreateInstance() method.
+	/// </remarks>
+	public class PLGrupKopfEntryAF : CacheObject
+	{
+		/// <summary>
+		/// Name on server
+		/// </summary>
+		public const string ServerClassName = "DBFakturierung.AF.SD.PLGrupKopfEntryAF";
+
+		/// <summary>
+		/// Class version
+		/// </summary>
+		public const long ClassCheckSum = 49742;
+
+		/// <summary>
+		/// Dictionary containing the checksums for the client methods.
+		/// Use the method name as the key.
+		/// </summary>
+		private static Dictionary<string, int> CheckSumMethodDict;
+		/// <summary>
+		/// Dictionary containing the checksums for the client queries.
+		/// Use the query name as the key.
+		/// </summary>
+		private static Dictionary<string, int> CheckSumQueryDict;
+		/// <summary>
+		/// List of public properties metadata.
+		/// </summary>
+		private static List<PropertyInfo> PropertyInfoColn;
+
+		/// <summary>
+		/// List of all public properties metadata, including those from the parent
+		/// class and its parents.
+		/// </summary>
+		private static List<PropertyInfo> AllPropertiesInfoColn;
+
+		/// <summary>
+		/// Runs once per type and fills the tables read by ValidateRuntimeMetaInfo; one query
+		/// entry, so capacity one.
+		/// </summary>
+		static PLGrupKopfEntryAF()
+		{
+			CheckSumMethodDict = new Dictionary<string, int>(2);
+			CheckSumQueryDict = new Dictionary<string, int>(1);
+			PropertyInfoColn = new List<PropertyInfo>(0);
+
+			// Maps the server class name to PLGrupKopfEntryAF for the connection.
+			CacheConnection.AddClientTypeDescr(ServerClassName, typeof(PLGrupKopfEntryAF));
+
+			// ClassMethod definitions
+
+			CheckSumMethodDict.Add("%ClassName", 4853);
+			// Keys are server method names; adding a name twice throws.
+			CheckSumMethodDict.Add("%IsA", 40977);
+
+			// Query definitions
+
+			CheckSumQueryDict.Add("ListeAktive", 19477);
+		}
+
+
+		/// <summary>
+		/// Create new PLGrupKopfEntryAF instance based on primary key [DO NOT USE] [USE Connection.CreateInstance() instead]
+		/// </summary>
+		public PLGrupKopfEntryAF()
+		{
+		}
+
+		/// <summary>
+		/// Create new PLGrupKopfEntryAF instance based on primary key [DO NOT USE] [USE Connection.CreateInstance() instead]
+		/// </summary>
+		public PLGrupKopfEntryAF(CacheConnection conn, params object[] args)
+		{
+			// Both constructors bind the proxy to ServerClassName via Init.
+			Init(conn, ServerClassName, args);
+		}
+
+		/// <summary>
+		/// Create new PLGrupKopfEntryAF instance: IsProxy() if not opened via OpenInstance().
+		/// </summary>
+		public PLGrupKopfEntryAF(CacheConnection conn)
+		{
+			Init(conn, ServerClassName);
+		}
+
+		/// <summary>
+		/// native System.String DBFakturierung.AF.SD.PLGrupKopfEntryAF.%ClassName(System.Boolean fullname = 0)
+		/// </summary>
+		public static string SysClassName(CacheConnection conn, bool? fullname)
+		{
+			// Locking on the connection keeps threads from interleaving on its shared method
+			// signature.
+			lock (conn)
+			{
+				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
+				
+				// The signature belongs to the connection and is reused, so it is cleared in
+				// finally while the lock is still held.
+				CacheMethodSignature methodSignature = conn.GetMtdSignature();
+
+				try
+				{
+					// Return type
+					methodSignature.SetReturnType(conn, ClientTypeId.tString);
+
+					// Arguments
+					methodSignature.Add(fullname, false);
+
+					// Call
+					RunClassMethodS(conn, ServerClassName, "%ClassName", methodSignature);
+
+
+					// Assign output value
+					return ((CacheStringReturnValue) methodSignature.ReturnValue).Value;
+				}
+				finally
+				{
+					// Runs even if the server call throws, leaving the signature empty for the
+					// next caller.
+					methodSignature.Clear();
+					
+					conn.PostProcessing();
+				}
+			}
+		}
+
+	
+		/// <summary>
+		/// native Boolean DBFakturierung.AF.SD.PLGrupKopfEntryAF.%IsA(System.String isclass)
+		/// </summary>
+		public static long? SysIsA(CacheConnection conn, string isclass)
+		{
+			// Same pattern as SysClassName, with an integer result returned as a nullable long.
+			lock (conn)
+			{
+				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
+				
+				CacheMethodSignature methodSignature = conn.GetMtdSignature();
+
+				try
+				{
+					// Return type
+					methodSignature.SetReturnType(conn, ClientTypeId.tInt);
+
+					// Arguments
+					methodSignature.Add(isclass, false);
+
+					// Call
+					RunClassMethodS(conn, ServerClassName, "%IsA", methodSignature);
+
+
+					// Assign output value
+					return ((CacheIntReturnValue) methodSignature.ReturnValue).Value;
+				}
+				finally
+				{
+					methodSignature.Clear();
+					
+					conn.PostProcessing();
+				}
+			}
+		}
+
+		public static CacheCommand ListeAktive(CacheConnection conn)
+		{
+			// Three placeholder parameters, like the ListeAktive query of PLDataEntryAF; the
+			// caller binds them before executing.
+			CacheCommand retQry = new CacheCommand("{ call DBFakturierung_AF_SD.PLGrupKopfEntryAF_ListeAktive(?, ?, ?)}", conn);
+			return retQry;
+		}
+		static public void AddToRuntimeMetaInfoClassList(List<string> list)
+		{
+			// Add this class to the list.
+			list.Add(ServerClassName);
+		}
+
+		/// <summary>
+		/// Call static method AddToRuntimeMetaInfoClassList().
+		/// </summary>
+		public override void AddToRuntimeMetaInfoClassListWrapper(List<string> list)
+		{
+			AddToRuntimeMetaInfoClassList(list);
+		}
+		/// <summary>
+		/// Validate method checksums and query checksums.
+		/// </summary>
+		public static void ValidateRuntimeMetaInfo(CacheConnection conn)
+		{
+			// Checks the stored checksums against the server definition of this class.
+			GenRuntimeClassDef genRuntimeClassDef = conn.GetGenRuntimeClassDef(ServerClassName);
+			if (genRuntimeClassDef.Validate(ClassCheckSum, PropertyInfoColn, CheckSumMethodDict, CheckSumQueryDict, GetAllPropertiesInfoColn()))
+			{
+			}
+		}
+
+		/// <summary>
+		/// Call static method ValidateRuntimeMetaInfo().
+		/// </summary>
+		public override void ValidateRuntimeMetaInfoWrapper(CacheConnection conn)
+		{
+			ValidateRuntimeMetaInfo(conn);
+		}
+
+		/// <summary>
+		/// Builds the full property list once and returns the cached list afterwards.
+		/// </summary>
+		protected static List<PropertyInfo> GetAllPropertiesInfoColn()
+		{
+			if (AllPropertiesInfoColn != null)
+			{
+				return AllPropertiesInfoColn;
+			}
+
+			// Add all the properties info from the base class(es).
+			AllPropertiesInfoColn = new List<PropertyInfo>(PropertyInfoColn);
+
+
+			return AllPropertiesInfoColn;
+		}
+
+		/// <summary>
+		/// Get server class name in the statements builder methods.
+		/// </summary>
+		public override string ClassServerName()
+		{
+			return ServerClassName;
+		}
+
+		/// <summary>
+		/// Return true since this class is generated by the Connection.
+		/// </summary>
+		public override bool IsClassGeneratedImpl()
+		{
+			return true;
+		}
+}
+
+}

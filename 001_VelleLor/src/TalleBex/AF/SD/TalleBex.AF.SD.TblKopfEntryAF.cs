@@ -1,0 +1,189 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using InterSystems.Data.CacheClient;
+using InterSystems.Data.CacheClient.ObjBind.Core;
+using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+using InterSystems.Data.CacheClient.ObjBind.Server;
+using InterSystems.Data.CacheTypes;
+using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
+
+namespace TalleBex.AF.SD
+{
+	/// <summary>
+	/// Client proxy for the server class named in ServerClassName; it exposes the stored query
+	/// ListeAktive.
+	/// </summary>
+	public class TblKopfEntryAF : CacheObject
+	{
+		public const string ServerClassName = "TalleBex.AF.SD.TblKopfEntryAF";
+		/// <summary>
+		/// Shared by every proxy here; checked against the server on validation.
+		/// </summary>
+		public const Int64 ClassCheckSum = 0xc24eL; // CheckSum for ObjectScript generator (server side)
+		private static Dictionary<string, int> CheckSumMethodDict;
+		private static Dictionary<string, int> CheckSumQueryDict;
+		private static List<PropertyInfo> PropertyInfoColn;
+		private static List<PropertyInfo> AllPropertiesInfoColn;
+
+		/// <summary>
+		/// Registers the type before first use so the connection can map the server class name to
+		/// this proxy.
+		/// </summary>
+		static TblKopfEntryAF()
+		{
+			// register the type name for use when creating other proxy classes
+			CacheConnection.AddClientTypeDescr(ServerClassName, typeof(TblKopfEntryAF));
+			CheckSumMethodDict = new Dictionary<string, int>(2);
+			CheckSumMethodDict.Add("%ClassName", 0x12f5);
+			CheckSumMethodDict.Add("%IsA", 0xa011);
+			CheckSumQueryDict = new Dictionary<string, int>(1);
+			// This ListeAktive has its own checksum, separate from same-named queries on other
+			// classes.
+			CheckSumQueryDict.Add("ListeAktive", 0x1923);
+			PropertyInfoColn = new List<PropertyInfo>(0);
+		}
+
+		public TblKopfEntryAF()
+			: base()
+		{
+		}
+
+		public TblKopfEntryAF(CacheConnection conn, params Object[] args)
+		{
+			Init(conn, ServerClassName, args);
+		}
+
+		public TblKopfEntryAF(CacheConnection conn)
+		{
+			Init(conn, ServerClassName);
+		}
+
+		/// <summary>
+		/// Calls the server class method %ClassName and returns the class name.
+		/// </summary>
+		public new static String SysClassName(CacheConnection conn, Boolean? fullname)
+		{
+			// while we use the connection, lock it
+			lock (conn)
+			{
+				// Assigned inside the lock so that another thread on the same connection cannot
+				// change it during the call.
+				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
+				CacheMethodSignature cSig = conn.GetMtdSignature();
+				try
+				{
+					cSig.SetReturnType(conn, CacheDataType.CLASSNAME);
+					cSig.Add(fullname, false);
+					CacheObject.RunClassMethodS(conn, ServerClassName, "%ClassName", cSig);
+					return ((CacheStringReturnValue) cSig.ReturnValue).Value;
+				}
+				finally
+				{
+					// Runs even if the server throws, leaving the shared signature empty for the
+					// next call.
+					cSig.Clear();
+					conn.PostProcessing();
+				}
+			}
+		}
+
+		/// <summary>
+		/// Calls the server class method %IsA for the given class name.
+		/// </summary>
+		public new static Int64? SysIsA(CacheConnection conn, String isclass)
+		{
+			// while we use the connection, lock it
+			lock (conn)
+			{
+				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
+				CacheMethodSignature cSig = conn.GetMtdSignature();
+				try
+				{
+					cSig.SetReturnType(conn, CacheDataType.BOOLEAN);
+					cSig.Add(isclass, false);
+					CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", cSig);
+					// %IsA returns BOOLEAN, read here as a nullable int: 1 means yes, 0 means no.
+					return ((CacheIntReturnValue) cSig.ReturnValue).Value;
+				}
+				finally
+				{
+					cSig.Clear();
+					conn.PostProcessing();
+				}
+			}
+		}
+
+		/// <summary>
+		/// Creates the command for the stored query ListeAktive.
+		/// </summary>
+		public static CacheCommand ListeAktive(CacheConnection conn)
+		{
+			// Three "?" placeholders, one more than the header queries; bind exactly three
+			// parameters in order.
+			CacheCommand cacheCommand = new CacheCommand("{ call " + "TalleBex_AF_SD.TblKopfEntryAF_ListeAktive" + "(?, ?, ?)}", conn);
+			return cacheCommand;
+		}
+
+		/// <summary>
+		/// Adds the server class name to the list.
+		/// </summary>
+		public static void AddToRuntimeMetaInfoClassList(List<string> list)
+		{
+			list.Add(ServerClassName);
+		}
+
+		/// <summary>
+		/// Adds the server class name to the list.
+		/// </summary>
+		public override void AddToRuntimeMetaInfoClassListWrapper(List<string> list)
+		{
+			TblKopfEntryAF.AddToRuntimeMetaInfoClassList(list);
+		}
+
+		/// <summary>
+		/// Validate RuntimeMetaInfo
+		/// </summary>
+		public static void ValidateRuntimeMetaInfo(CacheConnection conn)
+		{
+			GenRuntimeClassDef genRuntimeClassDef = conn.GetGenRuntimeClassDef(ServerClassName);
+			// The result is ignored; any effect of a mismatch comes from Validate itself.
+			if (genRuntimeClassDef.Validate(ClassCheckSum, PropertyInfoColn, CheckSumMethodDict, CheckSumQueryDict, GetAllPropertiesInfoColn()))
+			{
+			}
+		}
+
+		public override void ValidateRuntimeMetaInfoWrapper(CacheConnection conn)
+		{
+			TblKopfEntryAF.ValidateRuntimeMetaInfo(conn);
+		}
+
+		/// <summary>
+		/// Made on the first call as a copy of PropertyInfoColn and reused afterwards.
+		/// </summary>
+		protected static List<PropertyInfo> GetAllPropertiesInfoColn()
+		{
+			if (AllPropertiesInfoColn == null)
+			{
+				AllPropertiesInfoColn = new List<PropertyInfo>(PropertyInfoColn);
+			}
+			return AllPropertiesInfoColn;
+		}
+
+		/// <summary>
+		///  Return the server side classname of this client side object.
+		/// </summary>
+		public override String ClassServerName()
+		{
+			return ServerClassName;
+		}
+
+		/// <summary>
+		///  Return True .NET classes for %CacheClassGenerated should be True
+		/// </summary>
+		public override Boolean IsClassGeneratedImpl()
+		{
+			return true;
+		}
+	}
+}

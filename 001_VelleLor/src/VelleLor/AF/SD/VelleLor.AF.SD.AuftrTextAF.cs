@@ -1,0 +1,129 @@
+using System;
+using InterSystems.Data.CacheTypes;
+using InterSystems.Data.CacheClient;
+using InterSystems.Data.CacheClient.ObjBind;
+using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+using System.Reflection;
+using System.Collections.Generic;
+using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
+#pragma warning disable 109
+namespace VelleLor.AF.SD {
+public class AuftrTextAF : CacheObject { 
+	public AuftrTextAF() : base() {} 
+	public AuftrTextAF(CacheConnection conn, params object[] args) : base() { Init(conn, ServerClassName, args); }
+	public AuftrTextAF(CacheConnection conn) : base() { Init(conn, ServerClassName); }
+
+	public const string ServerClassName = "VelleLor.AF.SD.AuftrTextAF";
+
+	/// mark the class definition object with CheckSum
+	public const long ClassCheckSum = 49742L;
+	//static constructor
+	static AuftrTextAF() {
+		// The server name is mapped to this type when the class is first used. Without it, objects
+		// of this server class could not be materialised as AuftrTextAF.
+		CacheConnection.AddClientTypeDescr(ServerClassName, typeof(AuftrTextAF));
+		CheckSumMethodDict.Add("%ClassName", 4853);
+		CheckSumMethodDict.Add("%IsA", 40977);
+		// This is the only query checked, matching the single factory method below.
+		CheckSumQueryDict.Add("ListeGesamt", 6064);
+	}
+	private static Dictionary<string, int> CheckSumMethodDict = new Dictionary<string, int>(2);
+	/// <summary>
+	/// Capacity 1 fits the single query checksum.
+	/// </summary>
+	private static Dictionary<string, int> CheckSumQueryDict = new Dictionary<string, int>(1);
+	private static List<PropertyInfo> PropertyInfoColn = new List<PropertyInfo>(0);
+	private static List<PropertyInfo> AllPropertiesInfoColn;
+	//class methods
+
+	public static string SysClassName(CacheConnection conn, Nullable<bool> fullname ) {
+		// Calls on one connection are serialised because the signature object is shared per
+		// connection.
+		lock(conn) {
+			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
+			CacheMethodSignature sig = conn.GetMtdSignature();
+			try {
+				// Return type 4 must agree with the string cast below.
+				sig.SetReturnType(conn, 4);
+				sig.Add(fullname, false);
+				CacheObject.RunClassMethodS(conn, ServerClassName, "%ClassName", sig);
+
+				return ((CacheStringReturnValue)sig.ReturnValue).Value;
+			}
+			finally {
+				// The signature is reset even when the server call throws.
+				sig.Clear();
+				conn.PostProcessing();
+			}
+		}
+	}
+
+	public static Nullable<long> SysIsA(CacheConnection conn, string isclass ) {
+		lock(conn) {
+			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
+			CacheMethodSignature sig = conn.GetMtdSignature();
+			try {
+				// Return type 1 must agree with the integer cast, and the server may return null.
+				sig.SetReturnType(conn, 1);
+				sig.Add(isclass, false);
+				CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", sig);
+
+				return ((CacheIntReturnValue)sig.ReturnValue).Value;
+			}
+			finally {
+				sig.Clear();
+				conn.PostProcessing();
+			}
+		}
+	}
+
+
+	//static factory methods for queries instantiation
+
+	public static CacheCommand ListeGesamt(CacheConnection conn){
+		// This procedure takes one parameter. Other classes' ListeGesamt take two, so parameter
+		// lists are not interchangeable.
+		CacheCommand comm = new CacheCommand("{ call VelleLor_AF_SD.AuftrTextAF_ListeGesamt(?)}", conn);
+		return comm;
+	}
+
+
+	/// For Dynamic user class loading with embedded sql
+	public static void AddToRuntimeMetaInfoClassList(List<string> list) {
+		list.Add(ServerClassName);
+	}
+
+	public override void AddToRuntimeMetaInfoClassListWrapper(List<string> list) {
+		AddToRuntimeMetaInfoClassList(list);
+	}
+
+	/// this method is used to validate class definition on the client side with the one on the cache server
+	public static void ValidateRuntimeMetaInfo(CacheConnection conn) {
+		GenRuntimeClassDef metainfoObj = conn.GetGenRuntimeClassDef(ServerClassName);
+		// The result is unused, so only exceptions from Validate surface a mismatch.
+		if (metainfoObj.Validate(ClassCheckSum, PropertyInfoColn, CheckSumMethodDict, CheckSumQueryDict, GetAllPropertiesInfoColn())) {
+		}
+	}
+
+	public override void ValidateRuntimeMetaInfoWrapper(CacheConnection conn) {
+		ValidateRuntimeMetaInfo(conn);
+	}
+
+	protected static List<PropertyInfo> GetAllPropertiesInfoColn() {
+		// This is built once, on first use, as a copy of the empty property list.
+		if (AllPropertiesInfoColn != null)
+			return AllPropertiesInfoColn;
+		AllPropertiesInfoColn = new List<PropertyInfo>(PropertyInfoColn);
+		return AllPropertiesInfoColn;
+	}
+
+	public override string ClassServerName() {
+		return ServerClassName;
+	}
+
+	public override bool IsClassGeneratedImpl() {
+		return true;
+	}
+}
+}
+#pragma warning restore 109

@@ -1,0 +1,176 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using InterSystems.Data.CacheClient;
+using InterSystems.Data.CacheTypes;
+using System.Security.Permissions;
+
+
+
+namespace ZaldeRia.AF.SD
+{
+	/// <summary>
+	/// Client proxy for the server class named in ServerClassName. It has no properties, only the
+	/// two class methods and two list queries registered below.
+	/// </summary>
+	public class AhvAlvAF : InterSystems.Data.CacheTypes.CacheObject
+	{
+		/// <summary>
+		/// Must match the server class exactly, because it is the key for type registration,
+		/// metadata lookup and every class method call.
+		/// </summary>
+		public const string ServerClassName = "ZaldeRia.AF.SD.AhvAlvAF";
+		public const long ClassCheckSum  = 49742;
+
+		private static Dictionary<string, int> CheckSumMethodDict;
+		private static Dictionary<string, int> CheckSumQueryDict;
+		private static List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo> PropertyInfoColn;
+		private static List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo> AllPropertiesInfoColn;
+
+		/// <summary>
+		/// Runs once per AppDomain, before first use. It registers this type with CacheConnection
+		/// so the provider can map the server class name back to it.
+		/// </summary>
+		static AhvAlvAF()
+		{
+			CheckSumMethodDict = new Dictionary<string, int>(2);
+			CheckSumQueryDict = new Dictionary<string, int>(2);
+			PropertyInfoColn = new List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>(0);
+			CacheConnection.AddClientTypeDescr(ServerClassName, typeof (AhvAlvAF));
+
+			CheckSumMethodDict.Add("%ClassName" , 4853); 
+			CheckSumMethodDict.Add("%IsA" , 40977); 
+			// Both queries must stay registered here with the checksums the server reports, or
+			// metadata validation for this class sees a mismatch.
+			CheckSumQueryDict.Add("ListeAdressen", 4308); 
+			CheckSumQueryDict.Add("ListeIds", 65185); 
+		}
+		 
+		public AhvAlvAF()
+		{
+		}
+    	 public AhvAlvAF(CacheConnection conn, params System.Object[] args ) 
+            : base()
+		{
+			Init(conn, ServerClassName, args);
+    	}
+    
+		public AhvAlvAF(CacheConnection conn)
+		{
+			Init(conn, ServerClassName);
+		}
+
+		public static string /*CacheStringReturnValue*/ SysClassName ( CacheConnection conn, System.Nullable<bool> fullname  )
+		{
+			// Locking the connection keeps the shared signature object and the GeneratedAssembly
+			// setting from being used by two threads at once on the same connection.
+			lock (conn)
+			{
+            	conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
+				CacheMethodSignature _sig = conn.GetMtdSignature();
+				try
+				{
+					_sig.SetReturnType(conn, 4);
+
+					_sig.Add(fullname, false );
+
+				    CacheObject.RunClassMethodS(conn, ServerClassName, "%ClassName" , _sig ); 
+					return ((CacheStringReturnValue)_sig.ReturnValue).Value;
+				}
+            	finally
+            	{
+               	 	// Clearing in finally returns the signature to a reusable state even if the
+               	 	// server call throws.
+               	 	_sig.Clear();
+					conn.PostProcessing();
+            	}
+			}
+		} 
+		public static System.Nullable<Int64> /*CacheIntReturnValue*/ SysIsA ( CacheConnection conn, System.String isclass  )
+		{
+			lock (conn)
+			{
+            	conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
+				CacheMethodSignature _sig = conn.GetMtdSignature();
+				try
+				{
+					_sig.SetReturnType(conn, 1);
+
+					_sig.Add(isclass, false );
+
+				    CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA" , _sig ); 
+					return ((CacheIntReturnValue)_sig.ReturnValue).Value;
+				}
+            	finally
+            	{
+               	 	_sig.Clear();
+					conn.PostProcessing();
+            	}
+			}
+		} 
+		public static CacheCommand ListeAdressen(CacheConnection conn)
+		{
+			// Unlike the other list queries in this namespace, this call takes a single parameter
+			// placeholder.
+			CacheCommand cmd = new CacheCommand("{ call ZaldeRia_AF_SD.AhvAlvAF_ListeAdressen(?)}", conn);
+			return cmd;
+		} 
+		public static CacheCommand ListeIds(CacheConnection conn)
+		{
+			// Also a single placeholder, so exactly one parameter must be supplied before
+			// executing.
+			CacheCommand cmd = new CacheCommand("{ call ZaldeRia_AF_SD.AhvAlvAF_ListeIds(?)}", conn);
+			return cmd;
+		} 
+    
+		public static void AddToRuntimeMetaInfoClassList( System.Collections.Generic.List<string> list )
+		{
+	   		list.Add(ServerClassName);
+		}
+		 
+		public override void AddToRuntimeMetaInfoClassListWrapper( System.Collections.Generic.List<string> list )
+		{
+			AhvAlvAF.AddToRuntimeMetaInfoClassList( list );
+		}
+		 
+		public static void ValidateRuntimeMetaInfo(CacheConnection conn)
+		{
+			InterSystems.Data.CacheClient.ObjBind.MetaInfo.GenRuntimeClassDef rcd = conn.GetGenRuntimeClassDef(ServerClassName);
+			// The result of Validate is not acted on here, so a mismatch raises nothing from this
+			// method.
+			if( !rcd.Validate( ClassCheckSum, PropertyInfoColn, CheckSumMethodDict, CheckSumQueryDict, GetAllPropertiesInfoColn() ))
+			{
+			}
+		} 
+    
+		public override void ValidateRuntimeMetaInfoWrapper(CacheConnection conn)
+		{
+			AhvAlvAF.ValidateRuntimeMetaInfo( conn );
+		}
+		 
+		protected static List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo> GetAllPropertiesInfoColn()
+		{
+			// The copy is built lazily from PropertyInfoColn and is empty here. The null check is
+			// unsynchronised, so two threads may each build one.
+			if (AhvAlvAF.AllPropertiesInfoColn != null)
+			{
+				return AhvAlvAF.AllPropertiesInfoColn;
+			}
+			  else
+			{
+				AhvAlvAF.AllPropertiesInfoColn= new List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>(AhvAlvAF.PropertyInfoColn);
+				return AhvAlvAF.AllPropertiesInfoColn;
+			}
+		}
+    
+		public override string ClassServerName()
+		{
+			return ServerClassName;
+		}
+		 
+		public override bool IsClassGeneratedImpl()
+		{
+			return true;
+		}
+	}
+}

@@ -1,0 +1,12 @@
+namespace InterSystems.Data.CacheTypes
+{
+    /// <summary>
+    /// InvalidateCache throws away the client-side copy of the items, and Sync makes the collection
+    /// match the server again.
+    /// </summary>
+    internal interface ICacheCollection
+    {
+        void InvalidateCache();
+        void Sync();
+    }
+}

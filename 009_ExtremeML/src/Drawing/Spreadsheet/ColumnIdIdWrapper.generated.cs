@@ -1,0 +1,91 @@
+using System;
+using System.CodeDom.Compiler;
+using DocumentFormat.OpenXml;
+using DocumentFormat.OpenXml.Packaging;
+using DocumentFormat.OpenXml.Drawing.Spreadsheet;
+using ExtremeML.Configuration;
+using ExtremeML.Core;
+using A = global::DocumentFormat.OpenXml.Drawing;
+
+
+namespace ExtremeML.Drawing.Spreadsheet
+{
+    /// <summary>
+    /// Wraps the <see cref="DocumentFormat.OpenXml.Drawing.Spreadsheet.ColumnId" /> instance.
+    /// </summary>
+    [GeneratedCode("T4", "1.0")]
+    public sealed class ColumnIdWrapper : ElementWrapper<DocumentFormat.OpenXml.Drawing.Spreadsheet.ColumnId>
+	{
+		private String _localName;
+
+		/// <summary>
+		/// Fires after the <see cref="Wrapped" /> member is set.
+		/// </summary>
+		protected override void OnInitializing()
+		{
+			base.OnInitializing();
+			_localName = default(String);
+
+		}
+
+		/// <summary>
+		/// Fires after the <see cref="Recompose" /> method completes.
+		/// </summary>
+		protected override void OnDecomposing()
+		{
+			base.OnDecomposing();
+			_localName = this.Wrapped.LocalName;
+
+		}
+
+		/// <summary>
+		/// Recomposes this instance into its original XML representation.
+		/// </summary>
+		/// <returns>The recomposed <see cref="DocumentFormat.OpenXml.Drawing.Spreadsheet.ColumnId" /> instance.</returns>
+		internal DocumentFormat.OpenXml.Drawing.Spreadsheet.ColumnId Recompose()
+		{
+			var value = this.Wrapped;
+			if (this.IsPopulated())
+			{
+				// ensures a valid instance exists
+				value = value ?? new DocumentFormat.OpenXml.Drawing.Spreadsheet.ColumnId();
+
+				this.OnCustomRecomposing(value);
+				if (this.Recomposing != null) this.Recomposing(value);
+				this.OnCustomRecomposed(value);
+				if (this.Recomposed != null) this.Recomposed(value);
+			}
+
+			return value;
+		}
+
+		#region Properties
+
+		/// <summary>
+		/// Gets the local name of the wrapped element.
+		/// </summary>
+		public String LocalName
+		{
+			get { return _localName; }
+		}
+
+		#endregion
+
+		#region Events
+
+		private event WrappedContentEventHandler Recomposing;
+		private event WrappedContentEventHandler Recomposed;
+
+		#endregion
+
+		/// <summary>Initializes a new <see cref="ColumnIdWrapper" /> instance.</summary>
+		/// <param name="wrapped">The <see cref="DocumentFormat.OpenXml.Drawing.Spreadsheet.ColumnId" /> instance to wrap.</param>
+		/// <param name="parent">The value of the <see cref="ElementWrapper.Parent" /> property.</param>
+		/// <param name="package">The value of the <see cref="ElementWrapper.Package" /> property.</param>
+		internal ColumnIdWrapper(DocumentFormat.OpenXml.Drawing.Spreadsheet.ColumnId wrapped, IContentWrapper parent, IContentWrapper package)
+			: base(wrapped, parent, package)
+		{
+		}
+
+	}
+}

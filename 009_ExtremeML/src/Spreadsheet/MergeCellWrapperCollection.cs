@@ -1,0 +1,62 @@
+using System.Linq;
+using System.Collections.Generic;
+using DocumentFormat.OpenXml;
+using DocumentFormat.OpenXml.Spreadsheet;
+using ExtremeML.Core;
+using ExtremeML.Manifest;
+using ExtremeML.Properties;
+using ExtremeML.Utils;
+using ExtremeML.Validation;
+
+namespace ExtremeML.Spreadsheet
+{
+    /// <summary>
+    /// Represents a Spreadsheet MergeCell collection that can be enumerated.
+    /// </summary>
+	///	<remarks>
+	/// This class provides default values and validation, 
+	/// as well as utility methods associated with the collection.
+	/// </remarks>
+	[System.CodeDom.Compiler.GeneratedCode("T4", "1.0")]
+	public sealed class MergeCellWrapperCollection : ElementWrapperCollection<MergeCellWrapper, MergeCell>
+	{
+		private event VoidEventHandler Recomposing;
+		private event VoidEventHandler Recomposed;
+
+		// Elements constructor
+		internal MergeCellWrapperCollection(OpenXmlElement wrapped, IContentWrapper parent, IContentWrapper package)
+            : base(wrapped, parent, package)
+        {
+		}
+
+		protected override void OnDecomposing()
+		{
+			base.OnDecomposing();
+			Items.AddRange(Wrapped.Elements<MergeCell>().Select(item => new MergeCellWrapper(item, this, Package)));
+		}
+
+		internal void Recompose(OpenXmlElement parent)
+		{
+			OnCustomRecomposing();
+
+			if (Recomposing != null) Recomposing();
+			
+			parent.RemoveAllChildren<MergeCell>();
+			parent.Append(this.Items.Select(item => item.Recompose()));
+
+			OnCustomRecomposed();
+
+			if (Recomposed != null) Recomposed();
+		}
+		/// <summary>
+		/// Creates a MergeCellWrapper instance with default values applied.
+		/// </summary>
+		/// <returns>
+		/// Returns a new MergeCellWrapper instance.
+		/// </returns>
+		protected override MergeCellWrapper CreateDefaultMemberWrapper()
+		{
+			return new MergeCellWrapper(ElementWrapper<MergeCell>.CreateDefaultElement(), this, Package);
+		}
+	}
+}
