@@ -300,5 +300,68 @@ namespace TelteRia
                 i++;
             }
         }
+
+        public void Release()
+        {
+            throw new NotSupportedException();
+        }
+
+        //Delete a Excel Line
+        public void DeleteRow(int lineNum)
+        {
+            throw new NotSupportedException();
+        }
+
+        //Read the Values of a Whole Excel Line
+        public object[] ReadRowValues(int lineNum, int anzSpalten)
+        {
+            throw new NotSupportedException();
+        }
+
+        public void AddSheet(string name)
+        {
+            throw new NotSupportedException();
+        }
+
+        public void DeleteSheet(string name)
+        {
+            throw new NotSupportedException();
+        }
+
+        public void RenameSheet(string name, string newName)
+        {
+            throw new NotSupportedException();
+        }
+
+        public void CopySheetAsValues(string name, string newName)
+        {
+            throw new NotSupportedException();
+        }
+
+        //Copy Excel Lines (with Format-Copy)
+        public void CopyFormat(int fromLineNum, int toLineNum, int anzLines)
+        {
+            throw new NotSupportedException();
+        }
+
+        public void SetColumnFormat(int startCol, int endCol, string format)
+        {
+            throw new NotSupportedException();
+        }
+
+        public void SetFont(System.Drawing.Font font, int fromLineNum, int fromCol, int toLineNum, int toCol)
+        {
+            throw new NotSupportedException();
+        }
+
+        public void SetBorder(BorderStyle style, int fromLineNum, int fromCol, int toLineNum, int toCol)
+        {
+            throw new NotSupportedException();
+        }
+
+        public void MergeCells(int fromLineNum, int fromCol, int toLineNum, int toCol)
+        {
+            throw new NotSupportedException();
+        }
     }
 }

@@ -94,7 +94,7 @@ namespace ExtremeML.Core
         {
             // The int widens to long without loss, so any int round-trips through the Int64Value
             // overloads.
-            return value.HasValue ? new Int64Value(value.Value) : new Int64Value();
+            return value.HasValue ? new Int64Value((long)value.Value) : new Int64Value();
         }
 
         public static int? ToNullable(this IntegerValue value)
@@ -106,7 +106,7 @@ namespace ExtremeML.Core
 
         public static IntegerValue ToIntegerValue(this int? value)
         {
-            return value.HasValue ? new IntegerValue(value.Value) : new IntegerValue();
+            return value.HasValue ? new IntegerValue((long)value.Value) : new IntegerValue();
         }
 
         public static bool? ToNullable(this OnOffValue value)
@@ -190,7 +190,7 @@ namespace ExtremeML.Core
 
         public static UInt64Value ToUInt64Value(this uint? value)
         {
-            return value.HasValue ? new UInt64Value(value.Value) : new UInt64Value();
+            return value.HasValue ? new UInt64Value((ulong)value.Value) : new UInt64Value();
         }
     }
 }

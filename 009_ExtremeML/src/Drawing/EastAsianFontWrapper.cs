@@ -8,7 +8,6 @@ namespace ExtremeML.Drawing
     using DocumentFormat.OpenXml.Packaging;
 
     using ExtremeML.Core;
-    using ExtremeML.Validation;
 
     using A = DocumentFormat.OpenXml.Drawing;
 

@@ -1,6 +1,5 @@
 using System;
 using ExtremeML.Core;
-using ExtremeML.Validation;
 using DocumentFormat.OpenXml.Spreadsheet;
 
 namespace ExtremeML.Spreadsheet

@@ -5,6 +5,7 @@ using System;
 using System.CodeDom.Compiler;
 using DocumentFormat.OpenXml;
 using DocumentFormat.OpenXml.Spreadsheet;
+using ExtremeML.Core;
 
 namespace ExtremeML.Spreadsheet
 {

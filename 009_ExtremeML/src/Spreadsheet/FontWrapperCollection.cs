@@ -10,7 +10,6 @@ using DocumentFormat.OpenXml;
 using DocumentFormat.OpenXml.Packaging;
 using DocumentFormat.OpenXml.Spreadsheet;
 using ExtremeML.Core;
-using ExtremeML.Core.Validation;
 
 /// <summary>
 /// Represents collection of items of type Font 

@@ -7,7 +7,6 @@ namespace ExtremeML.Spreadsheet
 	using DocumentFormat.OpenXml;
 	using DocumentFormat.OpenXml.Packaging;
 	using ExtremeML.Core;
-	using ExtremeML.Presentation;
 	using DocumentFormat.OpenXml.Spreadsheet;
 	using DA = DocumentFormat.OpenXml.Drawing;
 

@@ -3,10 +3,6 @@ using System.Collections.Generic;
 using DocumentFormat.OpenXml;
 using DocumentFormat.OpenXml.Spreadsheet;
 using ExtremeML.Core;
-using ExtremeML.Manifest;
-using ExtremeML.Properties;
-using ExtremeML.Utils;
-using ExtremeML.Validation;
 
 namespace ExtremeML.Spreadsheet
 {

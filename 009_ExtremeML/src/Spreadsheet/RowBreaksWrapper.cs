@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using ExtremeML.Core;
-using ExtremeML.Validation;
 using DocumentFormat.OpenXml.Spreadsheet;
 
 namespace ExtremeML.Spreadsheet

@@ -18,18 +18,12 @@ namespace ExtremeML.Spreadsheet
 	using DocumentFormat.OpenXml.VariantTypes;
 	using DocumentFormat.OpenXml.Vml;
 	using DocumentFormat.OpenXml.Vml.Office;
-	using DocumentFormat.OpenXml.VmlDrawing;
-	using DocumentFormat.OpenXml.VmlWord;
 	using VML = DocumentFormat.OpenXml.Vml;
 	using DocumentFormat.OpenXml.Vml.Spreadsheet;
-	using DocumentFormat.OpenXml.VmlOffice;
 	using DocumentFormat.OpenXml.Wordprocessing;
-	using DocumentFormat.OpenXml.DocProps.CustomXsnProperties;
 	using DocumentFormat.OpenXml.Packaging;
 	using DocumentFormat.OpenXml.Spreadsheet;
-	using DocumentFormat.OpenXml.ExcelAc;
 	using ExtremeML;
-	using ExtremeML.Collections;
 	using ExtremeML.Core;
 	using A = DocumentFormat.OpenXml.Drawing;
 	using Shadow = DocumentFormat.OpenXml.Spreadsheet.Shadow;

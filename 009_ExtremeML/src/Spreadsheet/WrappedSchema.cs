@@ -1,5 +1,4 @@
 using ExtremeML.Core;
-using ExtremeML.Excel;
 using A=DocumentFormat.OpenXml.Drawing;
 using X12Ac=DocumentFormat.OpenXml.Office2013.ExcelAc;
 using X14=DocumentFormat.OpenXml.Office2010.Excel;

@@ -3,7 +3,6 @@ using System.CodeDom.Compiler;
 using DocumentFormat.OpenXml;
 using DocumentFormat.OpenXml.Packaging;
 using DocumentFormat.OpenXml.Drawing.Spreadsheet;
-using ExtremeML.Configuration;
 using ExtremeML.Core;
 using A = global::DocumentFormat.OpenXml.Drawing;
 
