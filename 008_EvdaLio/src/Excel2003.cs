@@ -168,6 +168,7 @@ namespace EvdaLio
             object fileName = templatePath;
             workbook = excelAppl.Workbooks.Add(fileName);
             workbook.Activate();
+            worksheet = (Excel.Worksheet)excelAppl.ActiveWorkbook.ActiveSheet;
             excelAppl.Visible = visible;
         }
 

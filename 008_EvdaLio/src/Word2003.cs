@@ -211,7 +211,7 @@ namespace EvdaLio
 		              		oMissing,			//Wrap
 		              		oMissing,			//Format
 		              		text,				//ReplaceWith
-		              		oMissing,			//Replace
+		              		WdReplace.wdReplaceAll,	//Replace
 		              		oMissing,			//MatchKashida
 		              		oMissing,			//MatchDiacritics
 		              		oMissing,			//MatchAlefHamza
