@@ -6,7 +6,6 @@ using System.Resources;
 using Microsoft.Win32;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheTypes;
-using Janus.Windows.GridEX;
 
 namespace InterSystems
 {

@@ -267,7 +267,7 @@ namespace Dalvorio.Basic.Util
 			return num;
 		}
 
-		public static int GetIntField(long? field)
+		public static int GetIntField(this long? field)
 		{
 			int num;
 			if (field != null)
@@ -307,7 +307,7 @@ namespace Dalvorio.Basic.Util
 			return num;
 		}
 
-		public static bool GetBoolField(bool? field)
+		public static bool GetBoolField(this bool? field)
 		{
 			bool flag = GetBoolField (field, false);
 			return flag;
@@ -327,7 +327,7 @@ namespace Dalvorio.Basic.Util
 			return flag;
 		}
 
-		public static string GetStringField(string field)
+		public static string GetStringField(this string field)
 		{
 			string vals;
 			if (field != null)

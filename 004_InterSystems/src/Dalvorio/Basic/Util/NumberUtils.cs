@@ -1754,7 +1754,7 @@ namespace Dalvorio.Basic.Util
 			sozialversicherungsnr = sozialversicherungsnr.Replace(".", "");
 			if(sozialversicherungsnr.Length == 13)
 			{
-				int pz = BarcodeUtils.GetPruefzifferMod10(GetLong(sozialversicherungsnr.Substring(0, 12)));
+				int pz = BarcodeUtils.GetPruefzifferMod10(GetLong(sozialversicherungsnr));
 				if(pz == GetInt(sozialversicherungsnr.Substring(12, 1)))
 				{
 					valid = true;
@@ -1775,7 +1775,7 @@ namespace Dalvorio.Basic.Util
 			sozialversicherungsnr = sozialversicherungsnr.Replace(".", "");
 			if(sozialversicherungsnr.Length == 13)
 			{
-				int pz = BarcodeUtils.GetPruefzifferMod10(GetLong(sozialversicherungsnr.Substring(0, 12)));
+				int pz = BarcodeUtils.GetPruefzifferMod10(GetLong(sozialversicherungsnr));
 				if(pz == GetInt(sozialversicherungsnr.Substring(12, 1)))
 				{
 					// The insert positions count the dots already added, so the digits are grouped

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Dalvorio.Controls.Labels;
 using System.Windows.Forms;
 using Dalvorio.Controls.RadioButton;
-using Dalvorio.Controls.Azv;
 using Dalvorio.Controls.CommandButton;
 
 namespace Dalvorio.Controls.InputBox

@@ -6,7 +6,7 @@ using Dalvorio.Basic.Util;
 
 namespace Dalvorio.Controls.KantonBox {
     [System.Runtime.InteropServices.ComVisible(true)]
-    public partial class KantonBox :Control, IControl {
+    public partial class KantonBox :Control, Utils.IControl {
         private const int KUERZEL_WIDTH = 30;
         private Utils.FocusControl fcontrol = null;
         private bool allowEmptyValue = false;

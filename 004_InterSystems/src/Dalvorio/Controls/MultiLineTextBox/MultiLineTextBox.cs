@@ -12,7 +12,7 @@ namespace Dalvorio.Controls.MultiLineTextBox
 	/// product-name hotkeys.
 	/// </summary>
 	[ComVisible(true)]
-	public class MultiLineTextBox : TextBox, Dalvorio.Controls.Utils.IControl
+	public class MultiLineTextBox : System.Windows.Forms.TextBox, Dalvorio.Controls.Utils.IControl
 	{
 		private int maxLineLength = 0;
 		private int focusJumpLineLength = 0;

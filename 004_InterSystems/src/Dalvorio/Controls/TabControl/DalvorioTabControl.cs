@@ -15,7 +15,7 @@ namespace Dalvorio.Controls.TabControl
 	[Description("Eine TabControl, die Mnemonics und SelectedIndexChanging Event unterstüzt.")]
 	[ToolboxBitmap(typeof(DalvorioTabControl),"TabControl.DalvorioTabControl.bmp")]
 	[ToolboxItem(true)]
-	public class DalvorioTabControl : TabControl
+	public class DalvorioTabControl : System.Windows.Forms.TabControl
 	{
 		#region Member
 		private System.ComponentModel.Container components = null;

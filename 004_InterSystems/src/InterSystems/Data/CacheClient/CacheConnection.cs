@@ -9,7 +9,7 @@ using System.Windows.Forms;
 using System.CodeDom;
 using System.CodeDom.Compiler;
 using Microsoft.CSharp;
-using InterSystems.Data.ConnectionDialog;
+using Consts = InterSystems.Data.CacheTypes.Consts;
 using InterSystems.Data.CacheClient.ObjBind;
 using InterSystems.Data.CacheClient.ObjBind.IO;
 using InterSystems.Data.CacheTypes;
@@ -1801,6 +1801,7 @@ public sealed class CacheConnection : CacheADOConnection
                 }
                 if (classClientNames == null && GetClientNamesFromServer)
                     GetClassClientNames();
+                current = this;
             }
         }
     }
@@ -1979,6 +1980,8 @@ public sealed class CacheConnection : CacheADOConnection
                 }
                 if (!IsGateway)
                     Close(true);
+                if (ReferenceEquals(current, this))
+                    current = null;
             }
         }
     }
@@ -2197,7 +2200,7 @@ public sealed class CacheConnection : CacheADOConnection
         try
         {
             // Pooling is turned off so this temporary connection is really closed.
-            ConnectionString = ConnectionString + "Pooling=False;";
+            ConnectionString = ConnectionString.TrimEnd(' ', ';') + ";Pooling=False;";
             OpenInternal();
         }
         catch (IOException e)
@@ -2251,7 +2254,7 @@ public sealed class CacheConnection : CacheADOConnection
         // Using SQL
         try
         {
-            ConnectionString = ConnectionString + "Namespace = %CACHELIB;";
+            ConnectionString = ConnectionString.TrimEnd(' ', ';') + ";Namespace = %CACHELIB;";
             Open();
             CacheCommand cmd = GetQuery("%RoutineMgr", "NamespaceList");
 
@@ -2689,6 +2692,58 @@ public sealed class CacheConnection : CacheADOConnection
         return sb.ToString();
     }
 
+    #endregion
+
+    #region Class-level SQL
+    /// <summary>
+    /// The connection opened last in this process; the static ExecuteScalar and ExecuteNonQuery
+    /// run on it.
+    /// </summary>
+    private static CacheConnection current;
+
+    private static CacheCommand CreateCurrentCommand(string sql, object[] args)
+    {
+        CacheConnection conn = current;
+        if (conn == null)
+            throw new InvalidOperationException("No open CacheConnection for class-level SQL.");
+        CacheCommand cmd = new CacheCommand(sql, conn);
+        foreach (object arg in args)
+        {
+            CacheParameter par = new CacheParameter();
+            par.Value = arg ?? DBNull.Value;
+            cmd.Parameters.Add(par);
+        }
+        return cmd;
+    }
+
+    /// <summary>
+    /// Runs sql with the positional (?) arguments args on the connection opened last and
+    /// returns the first column of the first row.
+    /// </summary>
+    public static object ExecuteScalar(string sql, params object[] args)
+    {
+        using (CacheCommand cmd = CreateCurrentCommand(sql, args))
+            return cmd.ExecuteScalar();
+    }
+
+    /// <summary>
+    /// Runs sql with the positional (?) arguments args on the connection opened last; returns
+    /// the rows affected.
+    /// </summary>
+    public static int ExecuteNonQuery(string sql, params object[] args)
+    {
+        using (CacheCommand cmd = CreateCurrentCommand(sql, args))
+            return cmd.ExecuteNonQuery();
+    }
+
+    /// <summary>
+    /// Runs sql on this connection; returns the rows affected.
+    /// </summary>
+    public int ExecuteNonQuery(string sql)
+    {
+        using (CacheCommand cmd = new CacheCommand(sql, this))
+            return cmd.ExecuteNonQuery();
+    }
     #endregion
 
     public static string GetConnectionString(string host, string port, string nsp,

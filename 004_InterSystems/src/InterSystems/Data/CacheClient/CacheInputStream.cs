@@ -10,7 +10,7 @@ namespace InterSystems.Data.CacheClient
 	/// </summary>
 	class CacheInputStream : System.IO.Stream
 	{
-		private Stream stream;
+		private StreamBase stream;
 
 		internal CacheInputStream(CacheADOConnection con, byte [] oid, int scn, int st, int qt, int mx)
 		{

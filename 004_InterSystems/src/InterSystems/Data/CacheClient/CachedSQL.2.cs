@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using InterSystems.Data.CacheClient.Direct;
 
 namespace InterSystems.Data.CacheClient
 {	internal sealed class CachedPrepare: CachedSQL

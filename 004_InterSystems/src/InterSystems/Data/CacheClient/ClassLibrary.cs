@@ -1259,7 +1259,7 @@ namespace InterSystems.Data.CacheClient
     /// <summary>
     ///  This class represents the methods available on an CacheStream object.
     /// </summary>
-    abstract class Stream
+    abstract class StreamBase
     {
         /// <summary>
         /// Checks if the stream is empty
@@ -1284,7 +1284,7 @@ namespace InterSystems.Data.CacheClient
         internal abstract int fetchStream(object b, int off, int len);
         internal abstract void close();
 
-        internal Stream(int st, int qt, int mx)
+        internal StreamBase(int st, int qt, int mx)
         {
             streamType = st;
             sqlType = qt;

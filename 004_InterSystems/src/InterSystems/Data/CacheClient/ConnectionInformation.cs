@@ -9,6 +9,10 @@ namespace InterSystems.Data.CacheClient
 	/// </summary>
 	internal class ConnectionInformation
 	{
+		internal const int PROTOCOL_VERSION_10 = 10;
+		internal const int PROTOCOL_VERSION_25 = 25;
+		internal const int BINARY_STREAM_TYPE = 1;
+		internal const int CHARACTER_STREAM_TYPE = 4;
 		//---------------------------------------------------------------------
 		internal int 				delimitedIds;
 		internal IPEndPoint			ipEndPoint;

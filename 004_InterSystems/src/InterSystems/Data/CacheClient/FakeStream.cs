@@ -2,7 +2,7 @@ using System;
 using System.IO;
 namespace InterSystems.Data.CacheClient
 {
-	class FakeStream : Stream
+	class FakeStream : StreamBase
 	{
 
 		protected internal Object data;

@@ -2,7 +2,6 @@ namespace InterSystems.Data.CacheClient
 {
 	using InterSystems.Data.CacheClient.ObjBind;
 	using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
-	using InterSystems.Data.CacheClient.ObjBind.Tools;
 	using InterSystems.Data.CacheClient.ObjBind.IO;
 	using InterSystems.Data.CacheTypes;
 

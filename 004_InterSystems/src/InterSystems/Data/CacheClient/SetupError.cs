@@ -10,6 +10,8 @@ namespace InterSystems.Data.CacheClient {
 
 	[System.Runtime.InteropServices.ComVisible(true)]
 	public class CacheException : DbException {
+		internal const string STATE_INVALID = "S1000";
+		internal const string TYPE_OOR = "S1004";
 		static private string ls = System.Environment.NewLine;
 		static private string tab = "\t";
 
@@ -130,7 +132,7 @@ namespace InterSystems.Data.CacheClient {
 	//
 	// Present a Streaming view of Cache Streams/Blobs
 	//
-	internal class RealStream : Stream {
+	internal class RealStream : StreamBase {
 		
 		internal CacheADOConnection connection; 
 

@@ -1449,10 +1449,10 @@ namespace InterSystems.Data.CacheClient
 
 			if (maxFieldSize > 0)
 			{
-				if ((desc.type == (int)Types.VARBINARY)
-					|| (desc.type == (int)Types.LONGVARBINARY)
-					|| (desc.type == (int)Types.VARCHAR)
-					|| (desc.type == (int)Types.LONGVARCHAR))
+				if ((desc.type == (int)SQLTypes.VARBINARY)
+					|| (desc.type == (int)SQLTypes.LONGVARBINARY)
+					|| (desc.type == (int)SQLTypes.VARCHAR)
+					|| (desc.type == (int)SQLTypes.LONGVARCHAR))
 				{
 					maxSize = maxFieldSize;
 				}

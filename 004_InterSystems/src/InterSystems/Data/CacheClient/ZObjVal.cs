@@ -5,7 +5,6 @@ namespace InterSystems.Data.CacheClient
 	using ObjBind;
 	using ObjBind.IO;
 	using ObjBind.MetaInfo;
-	using Tools;
 	using InterSystems.Data.CacheTypes;
 
 

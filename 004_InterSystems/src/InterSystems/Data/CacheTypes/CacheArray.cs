@@ -1,7 +1,6 @@
 using System;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheClient.ObjBind.IO;
-using InterSystems.Data.CacheClient.ObjBind.ExceptionWrappers;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 namespace InterSystems.Data.CacheTypes
 {

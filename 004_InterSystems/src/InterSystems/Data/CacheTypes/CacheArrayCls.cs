@@ -172,6 +172,8 @@ namespace InterSystems.Data.CacheTypes {
         // ICollection<KeyValue<String,T>> methods
         public void Add( KeyValuePair<String,T> item) { Add( item.Key, item.Value); }
 
+        public Boolean Contains( KeyValuePair<String,T> item) { return ((ICollection<KeyValuePair<String,T>>)clientColn).Contains( item); }
+
         public void Clear() {
             if ( Connection.State == ConnectionState.Open) {
                 srvColn.Clear();

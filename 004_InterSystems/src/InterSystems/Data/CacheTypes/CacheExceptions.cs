@@ -515,6 +515,29 @@ namespace InterSystems.Data.CacheTypes
 			Arguments.Add ( new CacheSysListArgument ( conn, arg, byRef ) );
 		}
 
+		///<summary>Add next argument, passed by value.</summary>
+		public void Add ( Nullable<Int64> arg ) { Add ( arg, false ); }
+		public void Add ( Nullable<double> arg ) { Add ( arg, false ); }
+		public void Add ( Nullable<decimal> arg ) { Add ( arg, false ); }
+		public void Add ( Nullable<bool> arg ) { Add ( arg, false ); }
+		public void Add ( Nullable<DateTime> arg ) { Add ( arg, false ); }
+		public void Add ( byte [] arg ) { Add ( arg, false ); }
+		public void Add ( String arg ) { Add ( arg, false ); }
+		public void Add ( CacheTime arg ) { Add ( arg, false ); }
+		public void Add ( CacheDate arg ) { Add ( arg, (int) ClientTypeId.tDate, false ); }
+		public void Add ( CacheStatus arg ) { Add ( arg, null, false ); }
+		public void Add ( CacheSysList arg ) { Add ( arg, null, false ); }
+		public void Add ( ICacheObject arg ) { Add ( arg, null, null, false ); }
+		public void Add ( Object arg ) { Add ( arg, false ); }
+		///<summary>Add next argument of a type known only at run time; null goes as a null string.</summary>
+		public void Add ( Object arg, bool byRef ) { if ( arg == null ) Add ( (String) null, byRef ); else Add ( arg, null, null, ClientTypeId.tDate, byRef ); }
+		///<summary>Add next argument, passed by value; the connection reads back a by-ref value.</summary>
+		public void Add ( ICacheObject arg, CacheConnection conn ) { Add ( arg, conn, null, false ); }
+		public void Add ( ICacheObject arg, CacheConnection conn, System.Type argType ) { Add ( arg, conn, argType, false ); }
+		public void Add ( CacheStatus arg, CacheConnection conn ) { Add ( arg, conn, false ); }
+		public void Add ( CacheSysList arg, CacheConnection conn ) { Add ( arg, conn, false ); }
+		public void Add ( CacheDate arg, ClientTypeId typeId, bool byRef ) { Add ( arg, (int) typeId, byRef ); }
+
 		///<summary>Get the next argument from the method in sequence.</summary>
 		public void Get ( int idx, out ICacheObject arg )
 		{

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheClient.ObjBind.IO;
-using InterSystems.Data.CacheClient.ObjBind.ExceptionWrappers;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 
 

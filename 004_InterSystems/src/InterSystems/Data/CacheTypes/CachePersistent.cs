@@ -21,6 +21,21 @@ namespace InterSystems.Data.CacheTypes
       public CachePersistent () : base () {}
 
       /// <summary>
+      /// Binds a proxy to a server object the caller already holds, given as "oref@ClassName"
+      /// (the form the server returns) or as the bare oref of an object of this proxy's class.
+      /// </summary>
+      public CachePersistent (CacheConnection connection, string oref) : base ()
+      {
+         long o;
+         string clsName;
+         ParseObjDescr (oref, out o, out clsName);
+         if (clsName == null && long.TryParse (oref, out o))
+            clsName = ClassServerName ();
+         Init (connection, o, clsName);
+         connection.AddProxyObj (this);
+      }
+
+      /// <summary>
       /// Pending stream data is written before a save, otherwise the server would store stale
       /// stream content.
       /// </summary>

@@ -3,7 +3,6 @@ using InterSystems.Data.CacheClient.ObjBind;
 using InterSystems.Data.CacheClient.ObjBind.IO;
 using InterSystems.Data.CacheClient;
 using System.Runtime.InteropServices;
-using InterSystems.Data.CacheClient.ObjBind.TSQL;
 
 namespace InterSystems.Data.CacheTypes
 {

@@ -153,7 +153,7 @@ namespace InterSystems.Data.CacheTypes
 		/// <param name="elemType"></param>
 		/// <param name="elemSize"></param>
 		private void PutElemInfo(SysListType elemType, int elemSize) {
-			if (elemType == SysListType.Undef) {
+			if (elemType == SysListType.UNDEF) {
 				Extend(1);
 				WriteByte((byte) 0x01);
 			} else {
@@ -296,7 +296,7 @@ namespace InterSystems.Data.CacheTypes
 				AddNull();
 				return;
 			} else {
-				SysListType elemType = (SysListType) ((val < 0) ? SysListType.NegNum : SysListType.PosNum);
+				SysListType elemType = (SysListType) ((val < 0) ? SysListType.NEGINT : SysListType.POSINT);
 				byte valSize = GetIntByteSize((long) val);
 
 				PutElemInfo(elemType, valSize);
@@ -350,7 +350,7 @@ namespace InterSystems.Data.CacheTypes
 
 
 				// expSizeInSysList
-				PutElemInfo(isNeg ? SysListType.NegDNum : SysListType.PosDNum, valSize + 1);
+				PutElemInfo(isNeg ? SysListType.NEGDEC : SysListType.POSDEC, valSize + 1);
 				WriteByte((byte) expSizeInSysList);
 				WriteLEInt((long) val2, valSize);
 

@@ -107,6 +107,9 @@ namespace InterSystems.Data.CacheTypes
 	tDecimal = 14,
 
 	/// <summary>Used internally </summary>
-	tMVDate = 15
+	tMVDate = 15,
+
+	/// <summary>Collection property of a runtime class definition; its kind is in ClientObjTypeId.</summary>
+	tOther = 16
     }
 }

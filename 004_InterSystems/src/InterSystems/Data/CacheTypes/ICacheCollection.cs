@@ -4,7 +4,7 @@ namespace InterSystems.Data.CacheTypes
     /// InvalidateCache throws away the client-side copy of the items, and Sync makes the collection
     /// match the server again.
     /// </summary>
-    internal interface ICacheCollection
+    internal interface ICacheCollection : ICacheObject
     {
         void InvalidateCache();
         void Sync();

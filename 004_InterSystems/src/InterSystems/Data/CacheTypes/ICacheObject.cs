@@ -4,7 +4,6 @@ namespace InterSystems.Data.CacheTypes
     using System.Collections.Generic;
     using InterSystems.Data.CacheClient;
     using InterSystems.Data.CacheClient.ObjBind;
-    using InterSystems.Data.CacheClient.MetaModel;
     using System.Runtime.InteropServices;
 
     /// <summary>

@@ -51,13 +51,13 @@ namespace InterSystems.Data.CacheClient.PreParser
         ParseToken.tokLETTER,   ParseToken.tokLETTER, ParseToken.tokLETTER, ParseToken.tokLETTER, ParseToken.tokLETTER,
         ParseToken.tokLETTER,   ParseToken.tokLETTER, ParseToken.tokLETTER, ParseToken.tokLETTER, ParseToken.tokLETTER,
         ParseToken.tokLETTER,   ParseToken.tokLETTER, ParseToken.tokLETTER, ParseToken.tokLETTER, ParseToken.tokLETTER,
-        ParseToken.tokLETTER,   ParseToken.tokLBRACK, ParseToken.tokBSLASH, ParseToken.tokRBRACK, ParseToken.tokARROW,
+        ParseToken.tokLETTER,   ParseToken.tokLETTER, ParseToken.tokLETTER, ParseToken.tokLBRACK, ParseToken.tokBSLASH, ParseToken.tokRBRACK, ParseToken.tokARROW,
         ParseToken.tokUSCORE,   ParseToken.tokBQUOTE, ParseToken.tokLETTER, ParseToken.tokLETTER, ParseToken.tokLETTER,   
         ParseToken.tokLETTER,   ParseToken.tokLETTER, ParseToken.tokLETTER, ParseToken.tokLETTER, ParseToken.tokLETTER,   
         ParseToken.tokLETTER,   ParseToken.tokLETTER, ParseToken.tokLETTER, ParseToken.tokLETTER, ParseToken.tokLETTER,   
         ParseToken.tokLETTER,   ParseToken.tokLETTER, ParseToken.tokLETTER, ParseToken.tokLETTER, ParseToken.tokLETTER,   
         ParseToken.tokLETTER,   ParseToken.tokLETTER, ParseToken.tokLETTER, ParseToken.tokLETTER, ParseToken.tokLETTER,   
-        ParseToken.tokLETTER,   ParseToken.tokLBRACE, ParseToken.tokVBAR, ParseToken.tokRBRACE, ParseToken.tokTILDE,
+        ParseToken.tokLETTER,   ParseToken.tokLETTER, ParseToken.tokLETTER, ParseToken.tokLBRACE, ParseToken.tokVBAR, ParseToken.tokRBRACE, ParseToken.tokTILDE,
         ParseToken.tokUNKN
       };
     

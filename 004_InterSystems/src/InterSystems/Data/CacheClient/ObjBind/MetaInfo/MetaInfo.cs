@@ -942,7 +942,7 @@ namespace InterSystems.Data.CacheClient.ObjBind.MetaInfo {
 		/// collection.
 		/// </summary>
 		internal static ClientObjTypeId GetColnObjTypeId(meta_coln_type_id coln_type_id, SrvTypeId elem_type_id) {
-			if ((coln_type_id != meta_coln_type_id.e_DataType)
+			if ((coln_type_id != meta_coln_type_id.e_coln_type_none)
 			   && (coln_type_id != meta_coln_type_id.e_coln_type_unknown))
 			   switch (coln_type_id) {
 			    case meta_coln_type_id.e_coln_type_array:

@@ -25,6 +25,14 @@ namespace InterSystems.Data.CacheClient.ObjBind.MetaInfo
     }
 
     /// <summary>
+    /// The form generated proxies use: flags is the object type id, coldescr the checksum.
+    /// </summary>
+    public PropertyInfo(string name, ClientTypeId type, int flags, long coldescr) :
+                      this(name, (int)type, flags, coldescr)
+    {
+    }
+
+    /// <summary>
     /// Without a checksum, CheckSum is 0.
     /// </summary>
     public PropertyInfo(string name, int typeId, int objTypeId) :

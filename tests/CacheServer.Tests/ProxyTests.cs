@@ -1,0 +1,103 @@
+using System;
+using System.Collections.Generic;
+using DBAdressen.AF;
+using DBCore;
+using InterSystems.Data.CacheClient;
+using InterSystems.Data.CacheTypes;
+using Microsoft.VisualStudio.TestTools.UnitTesting;
+
+namespace CacheServer.Tests
+{
+	/// <summary>The jobs through cachedb's generated proxies against the stand-in.</summary>
+	[TestClass]
+	public class ProxyTests
+	{
+		private static CacheConnection Open()
+		{
+			CacheConnection conn = new CacheConnection(StandIn.ConnectionString());
+			conn.Open();
+			return conn;
+		}
+
+		[TestMethod]
+		public void AnAFClassQueryIsReadThroughTheDataReader()
+		{
+			using (CacheConnection conn = Open())
+			{
+				CacheCommand cmd = AdresseAF.ListeNachAdrNr(conn);
+				cmd.Parameters.Add(new CacheParameter("AdrNrVon", CacheDbType.Int) { Value = 1000 });
+				cmd.Parameters.Add(new CacheParameter("AdrNrBis", CacheDbType.Int) { Value = 5000 });
+				cmd.Parameters.Add(new CacheParameter("MandantOid", CacheDbType.VarChar) { Value = "2" });
+				List<string> rows = new List<string>();
+				using (CacheDataReader reader = cmd.ExecuteReader())
+					while (reader.Read())
+						rows.Add(reader["Adressnummer"] + " " + reader["Strasse"] + " " + reader["Hausnummer"]);
+				CollectionAssert.AreEqual(new[] { "1030 Dorfplatz 1" }, rows);
+			}
+		}
+
+		[TestMethod]
+		public void AnObjectOpenedByIdGivesItsPropertiesAndItsReference()
+		{
+			using (CacheConnection conn = Open())
+			{
+				Rollenvergabe rv = Rollenvergabe.OpenId(conn, "3");
+				Benutzer b = rv.Benutzer;
+				Assert.AreEqual("amuster", b.Benutzername);
+				Assert.AreEqual(101L, b.Benutzernr);
+				Assert.AreEqual(true, b.Aktiv);
+				Assert.AreEqual("1", b.Id());
+				Assert.IsNull(Benutzer.OpenId(conn, "99"));
+			}
+		}
+
+		[TestMethod]
+		public void APropertySetAndSavedIsReadBackWhenOpenedAgain()
+		{
+			using (CacheConnection conn = Open())
+			{
+				Benutzer b = Benutzer.OpenId(conn, "3");
+				b.Mobile = "079 123 45 67";
+				b.MailserverPort = 465;
+				Assert.IsTrue(b.Save().IsOK);
+			}
+			using (CacheConnection conn = Open())
+			{
+				Benutzer b = Benutzer.OpenId(conn, "3");
+				Assert.AreEqual("079 123 45 67", b.Mobile);
+				Assert.AreEqual(465L, b.MailserverPort);
+				Assert.AreEqual("Alt", b.Name);
+			}
+		}
+
+		[TestMethod]
+		public void ANewObjectIsSavedAndDeleted()
+		{
+			using (CacheConnection conn = Open())
+			{
+				Benutzer b = new Benutzer(conn);
+				b.Benutzername = "neu";
+				b.Name = "Neumann";
+				Assert.IsTrue(b.Save().IsOK);
+				string id = b.Id();
+				Assert.AreEqual(true, Benutzer.ExistsId(conn, id));
+				Assert.AreEqual("Neumann", Benutzer.OpenId(conn, id).Name);
+				Assert.IsTrue(Benutzer.DeleteId(conn, id).IsOK);
+				Assert.AreEqual(false, Benutzer.ExistsId(conn, id));
+				Assert.IsFalse(Benutzer.DeleteId(conn, id).IsOK);
+			}
+		}
+
+		[TestMethod]
+		public void AClassMethodReturnsAValueAndSetsItsByReferenceArgument()
+		{
+			using (CacheConnection conn = Open())
+			{
+				string id = null;
+				Assert.AreEqual(true, Rollenvergabe.BenutzerIndexExists(conn, Benutzer.OpenId(conn, "2"), ref id));
+				Assert.AreEqual("2", id);
+				Assert.AreEqual("3", Rollenvergabe.GetZuweisungsId(conn, "2", "1"));
+			}
+		}
+	}
+}
